@@ -1,0 +1,5 @@
+using Ixtetor.Vcp.Modularity;
+
+namespace Ixtetor.FileManagement.Blazor;
+
+public class FileManagementBlazorModule : VcpModule;
